@@ -195,8 +195,9 @@ namespace Infragistics
 					{
 						if ( ( i + 1 ) >= count )
 							return fontSize;
-						if ( Double.TryParse( tokens[i + 1], out fontSize ) )
-							return fontSize;
+						double parsedSize;
+						if ( Double.TryParse( tokens[i + 1], out parsedSize ) )
+							return parsedSize;
 
 						return fontSize;
 					}

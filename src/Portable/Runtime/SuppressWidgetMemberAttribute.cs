@@ -9,7 +9,7 @@ namespace Infragistics.Portable.Runtime
 	/// </summary>
 	[Widget( "Infragistics.Portable.Runtime/SecurityDemand/SuppressWidget" ), Version( 20081 ), Serializable]
 	[EditorBrowsable( EditorBrowsableState.Never )]
-	[AttributeUsage( AttributeTargets.Property | AttributeTargets.Method | AttributeTargets.Class, Inherited = true, AllowMultiple = false )]
+	[AttributeUsage( AttributeTargets.Property | AttributeTargets.Method | AttributeTargets.Class | AttributeTargets.Interface, Inherited = true, AllowMultiple = false )]
 	[SuppressWidget]
 	public sealed class SuppressWidgetMemberAttribute: SecurityCategoryAttribute
 	{

@@ -1,7 +1,6 @@
 using Infragistics.Portable.Components;
 using Infragistics.Portable.Components.UI;
 using Infragistics.Portable.Components.Data;
-using Infragistics.Portable.Components.Data.Infrastructure;
 using Infragistics.Portable.Runtime;
 using Infragistics.Portable.Graphics.Media;
 
