@@ -20,6 +20,21 @@ namespace Infragistics.Tests
 		}
 
 		[Fact]
+		public void AlphaIsWrittenWithAPointInAnyCulture()
+		{
+			var culture = System.Globalization.CultureInfo.CurrentCulture;
+			System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo( "de-DE" );
+			try
+			{
+				Assert.Equal( "rgba(10,20,30,0.2)", new Color { ColorString = "rgba(10,20,30,0.2)" }.ColorString );
+			}
+			finally
+			{
+				System.Globalization.CultureInfo.CurrentCulture = culture;
+			}
+		}
+
+		[Fact]
 		public void NonHexDigitThrows()
 		{
 			Assert.Throws<FormatException>( () => new Color { ColorString = "#gg0000" } );

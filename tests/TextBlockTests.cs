@@ -14,6 +14,8 @@ namespace Infragistics.Tests
 
 			block.SetHistoricalWidth( font, 1, 10 );
 			Assert.Equal( 10, block.GetHistoricalWidth( font, 1 ) );
+			Assert.Equal( -1, block.GetHistoricalWidth( new object(), 1 ) );
+			Assert.Equal( -1, block.GetHistoricalWidth( font, 2 ) );
 
 			block.Text = "b";
 			Assert.Equal( -1, block.GetHistoricalWidth( font, 1 ) );

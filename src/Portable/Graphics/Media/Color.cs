@@ -107,9 +107,9 @@ namespace Infragistics.Portable.Graphics.Media
 
 		private void UpdateColorString()
 		{
-			// Channels are written as integers; alpha is A divided by 255, e.g. A = 51 gives 0.2
-			// and A = 255 gives 1.
-			_colorString = "rgba(" + _r + "," + _g + "," + _b + "," + ((double)_a / 255)+ ")";
+			// Channels are written as integers; alpha is A divided by 255 with a point in any
+			// culture, e.g. A = 51 gives 0.2 and A = 255 gives 1.
+			_colorString = "rgba(" + _r + "," + _g + "," + _b + "," + ((double)_a / 255).ToString( CultureInfo.InvariantCulture )+ ")";
 		}
 		/// <summary>
 		/// Determines whether the specified Object are equal

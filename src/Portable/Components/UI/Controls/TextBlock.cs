@@ -53,8 +53,7 @@ namespace Infragistics.Portable.Components.UI.Controls
 		public Brush Fill { get; set; }
 
 		/// <summary>
-		/// Returns the last stored width if the text has not changed since it was stored,
-		/// otherwise the stored width matching the text, font context and font version, or -1.
+		/// Returns the stored width matching the text, font context and font version, or -1.
 		/// </summary>
 		/// <param name="fontContext"></param>
 		/// <param name="fontVersion"></param>
@@ -66,9 +65,11 @@ namespace Infragistics.Portable.Components.UI.Controls
 				return -1;
 
 			//if we do not need to walk check now
-			if (!_textDirty)
+			if (!_textDirty &&
+				fontVersion == this._fontVersionHistory[_historyPosition] &&
+				fontContext == this._fontContextHistory[_historyPosition])
 			{
-				// The text is unchanged since the last store, so the newest slot holds its width.
+				// The text and font are unchanged since the last store, so the newest slot holds its width.
 				return _widthHistory[_historyPosition];
 			}
 
