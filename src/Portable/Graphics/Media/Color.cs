@@ -32,7 +32,7 @@ namespace Infragistics.Portable.Graphics.Media
 			// next read.
 			set
 			{
-				_a = ( byte )Math.Round( ( double )value );
+				_a = value;
 				_stringDirty = true;
 			}
 		}
@@ -46,7 +46,7 @@ namespace Infragistics.Portable.Graphics.Media
 			get { return _r; }
 			set
 			{
-				_r = ( byte )Math.Round( ( double )value );
+				_r = value;
 				_stringDirty = true;
 			}
 		}
@@ -60,7 +60,7 @@ namespace Infragistics.Portable.Graphics.Media
 			get { return _g; }
 			set
 			{
-				_g = ( byte )Math.Round( ( double )value );
+				_g = value;
 				_stringDirty = true;
 			}
 		}
@@ -74,7 +74,7 @@ namespace Infragistics.Portable.Graphics.Media
 			get { return _b; }
 			set
 			{
-				_b = ( byte )Math.Round( ( double )value );
+				_b = value;
 				_stringDirty = true;
 			}
 		}
@@ -517,18 +517,18 @@ namespace Infragistics.Portable.Graphics.Media
 		/// <summary>
 		/// Creates a Color structure from the specified A, R, G, B values
 		/// </summary>
-		/// <param name="a_"></param>
-		/// <param name="r_"></param>
-		/// <param name="g_"></param>
-		/// <param name="b_"></param>
+		/// <param name="a"></param>
+		/// <param name="r"></param>
+		/// <param name="g"></param>
+		/// <param name="b"></param>
 		/// <returns></returns>
-		public static Color FromArgb( byte a_, byte r_, byte g_, byte b_ )
+		public static Color FromArgb( byte a, byte r, byte g, byte b )
 		{
 			var color = new Color();
-			color.A = a_;
-			color.B = b_;
-			color.G = g_;
-			color.R = r_;
+			color.A = a;
+			color.B = b;
+			color.G = g;
+			color.R = r;
 			color._stringDirty = true;
 			return color;
 		}
@@ -538,7 +538,7 @@ namespace Infragistics.Portable.Graphics.Media
 		/// <returns></returns>
 		public System.Drawing.Color ToColor()
 		{
-			return System.Drawing.Color.FromArgb((int)A, (int)R, (int)G, (int)B);
+			return System.Drawing.Color.FromArgb(A, R, G, B);
 		}
 		/// <summary>
 		/// Converts a color the the internal type used by the widgets
@@ -549,10 +549,10 @@ namespace Infragistics.Portable.Graphics.Media
 			// Only the channels are copied; Color.Empty and known-color names become ordinary ARGB
 			// values.
 			var temp = new Color();
-			temp.A = ( byte )color.A;
-			temp.R = ( byte )color.R;
-			temp.G = ( byte )color.G;
-			temp.B = ( byte )color.B;
+			temp.A = color.A;
+			temp.R = color.R;
+			temp.G = color.G;
+			temp.B = color.B;
 
 			return temp;
 		}
