@@ -134,12 +134,12 @@ namespace Infragistics.Portable.Graphics.Media
 		/// </summary>
 		public static implicit operator Padding( Thickness value )
 		{
-			Padding perfThickness  = Padding.Empty;
-			if ( !double.IsNaN( value.Left ) ) perfThickness.Left		= ( int )System.Math.Ceiling( value.Left );
-			if ( !double.IsNaN( value.Top ) ) perfThickness.Top			= ( int )System.Math.Ceiling( value.Top );
-			if ( !double.IsNaN( value.Right ) ) perfThickness.Right		= ( int )System.Math.Ceiling( value.Right );
-			if ( !double.IsNaN( value.Bottom ) ) perfThickness.Bottom	= ( int )System.Math.Ceiling( value.Bottom );
-			return perfThickness;
+			Padding padding  = Padding.Empty;
+			if ( !double.IsNaN( value.Left ) ) padding.Left		= ( int )System.Math.Ceiling( value.Left );
+			if ( !double.IsNaN( value.Top ) ) padding.Top			= ( int )System.Math.Ceiling( value.Top );
+			if ( !double.IsNaN( value.Right ) ) padding.Right		= ( int )System.Math.Ceiling( value.Right );
+			if ( !double.IsNaN( value.Bottom ) ) padding.Bottom	= ( int )System.Math.Ceiling( value.Bottom );
+			return padding;
 		}
 
 		/// <summary>
