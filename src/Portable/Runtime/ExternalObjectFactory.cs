@@ -30,7 +30,7 @@ namespace Infragistics.Portable.Runtime
       {
         // Reference comparison: the same pair of collections keeps the existing mediator and
         // returns the counterpart without rebuilding it.
-        if (mediator.Source == (object)xfItems && mediator.Target == (object)nativeItems)
+        if (mediator.Source == xfItems && mediator.Target == nativeItems)
         {
           return updateFromXf ? (object)nativeItems : (object)xfItems;
         }
@@ -80,12 +80,12 @@ namespace Infragistics.Portable.Runtime
 
     public static object NativeFromInternal(object internalObject)
     {
-      Func<object, object> a;
+      Func<object, object> factory;
       // Lookup is by exact runtime type, so base types and interfaces do not match. A null or
       // unregistered object returns null.
-      if (internalObject != null && Table.TryGetValue(internalObject.GetType(), out a))
+      if (internalObject != null && Table.TryGetValue(internalObject.GetType(), out factory))
       {
-        return a(internalObject);
+        return factory(internalObject);
       }
       return null;
     }
@@ -96,10 +96,10 @@ namespace Infragistics.Portable.Runtime
 
     public static object NativeFromXf(object xfObject, object context)
     {
-      Func<object, object> a;
-      if (xfObject != null && XFToNativeTable.TryGetValue(xfObject.GetType(), out a))
+      Func<object, object> factory;
+      if (xfObject != null && XFToNativeTable.TryGetValue(xfObject.GetType(), out factory))
       {
-        return a(context);
+        return factory(context);
       }
       return null;
     }
@@ -110,10 +110,10 @@ namespace Infragistics.Portable.Runtime
 
     public static object XfFromInternal(object internalObject)
     {
-      Func<object, object> a;
-      if (internalObject != null && XFTable.TryGetValue(internalObject.GetType(), out a))
+      Func<object, object> factory;
+      if (internalObject != null && XFTable.TryGetValue(internalObject.GetType(), out factory))
       {
-        return a(internalObject);
+        return factory(internalObject);
       }
       return null;
     }
@@ -124,10 +124,10 @@ namespace Infragistics.Portable.Runtime
 
     public static object XfFromNative(object nativeObject, object context)
     {
-      Func<object, object> a;
-      if (nativeObject != null && NativeToXfTable.TryGetValue(nativeObject.GetType(), out a))
+      Func<object, object> factory;
+      if (nativeObject != null && NativeToXfTable.TryGetValue(nativeObject.GetType(), out factory))
       {
-        return a(context);
+        return factory(context);
       }
       return null;
     }
