@@ -59,27 +59,27 @@ namespace Infragistics
 		/// </summary>
 		public static CustomRenderTemplate ConvertDataTemplate( DataTemplate dataTemplate )
 		{
-			var temp = new CustomRenderTemplate();
-			temp.Measure = dataTemplate.Measure;
-			temp.Render = dataTemplate.Render;
+			var renderTemplate = new CustomRenderTemplate();
+			renderTemplate.Measure = dataTemplate.Measure;
+			renderTemplate.Render = dataTemplate.Render;
 
-			temp.PassStarting = dataTemplate.PassStarting;
-			temp.PassCompleted = dataTemplate.PassCompleted;
+			renderTemplate.PassStarting = dataTemplate.PassStarting;
+			renderTemplate.PassCompleted = dataTemplate.PassCompleted;
 
-			return temp;
+			return renderTemplate;
 		}
 
-		public static DataTemplate ConvertDataTemplate( CustomRenderTemplate dataTemplate )
+		public static DataTemplate ConvertDataTemplate( CustomRenderTemplate renderTemplate )
 		{
-			var temp = new DataTemplate();
+			var dataTemplate = new DataTemplate();
 
-			temp.Measure = dataTemplate.Measure;
-			temp.Render = dataTemplate.Render;
+			dataTemplate.Measure = renderTemplate.Measure;
+			dataTemplate.Render = renderTemplate.Render;
 
-			temp.PassStarting = dataTemplate.PassStarting;
-			temp.PassCompleted = dataTemplate.PassCompleted;
+			dataTemplate.PassStarting = renderTemplate.PassStarting;
+			dataTemplate.PassCompleted = renderTemplate.PassCompleted;
 
-			return temp;
+			return dataTemplate;
 		}
 
 		/// <summary>
